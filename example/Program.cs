@@ -2,11 +2,16 @@
 using System;
 using System.Collections.Generic;
 using Android.App;
+using Android.Content;
+using Android.OS;
 using Android.Webkit;
+using Com.Solnetra.Internal.Utils;
+using Com.Solnetra.Notification;
 using Com.Solnetra.Inapp;
 using Droid.Telementry;
 using Fsm.Services;
 using InAppServer = com.solnetra.inapp.InAppFacade;
+using NotificationTray = com.solnetra.notification.AbsNotificationFactory;
 
 var context = new Activity ();
 
@@ -42,6 +47,53 @@ bridge.PostEvent ("level_up");
 bridge.CloseInApp ();
 Console.WriteLine ($"tags: {string.Join (", ", InAppServer.serverTags)}; last event: {InAppServer.serverEvents [^1].Key}; page finishing: {page.IsFinishing}");
 Console.WriteLine ($"in-app fragment made: {new InAppFragment ().Handle != IntPtr.Zero}");
+
+Console.WriteLine ("== Push: a push read from its bundle, and a bundle with none");
+var bundle = new Bundle ();
+foreach (var (key, value) in new [] { ("header", "<b>Sale</b> today"), ("message", "50% off"), ("sound", "ding"), ("badges", "3"), ("led", "#ff0000"), ("vibration", "1") })
+	bundle.PutString (key, value);
+var push = new PushData (context, bundle);
+Console.WriteLine ($"header {push.Header}, message {push.Message}, sound {push.Sound} ({push.SoundType}), badges {push.Badges}, LED {push.Led.IntValue ():X8}, vibration {push.Vibration}, silent {push.IsSilent}, app on foreground {push.IsAppOnForeground}");
+try {
+	new PushData (context, new Bundle ());
+} catch (PushData.BadPushBundleException e) {
+	Console.WriteLine ("empty bundle: BadPushBundleException: " + e.Message);
+}
+
+Console.WriteLine ("== Push: a notification factory");
+var factory = new SaleNotificationFactory { NotifyIntent = new Intent () };
+factory.Notify (context, bundle, push);
+var notification = NotificationTray.posted [^1];
+Console.WriteLine ($"posted: sound {notification.Sound}, LED {notification.LedARGB:X8}, flags {notification.Flags}, defaults {notification.Defaults}; notify intent kept: {factory.NotifyIntent != null}");
+NotificationTray.open (notification, context);
+var silent = new Bundle ();
+silent.PutString ("message", "sync");
+silent.PutString ("silent", "true");
+factory.Notify (context, silent, new PushData (context, silent));
+Console.WriteLine ($"after a silent push, notifications posted: {NotificationTray.posted.Count}");
+
+Console.WriteLine ("== Lock screen");
+LockScreenService.A (context, new Java.Lang.Runnable (() => Console.WriteLine ($"runnable after A: shown {LockScreenService.A (context)}")));
+LockScreenService.B (context, new Java.Lang.Runnable (() => Console.WriteLine ($"runnable after B: shown {LockScreenService.A (context)}")));
+Console.WriteLine ($"OnBind: {new LockScreenService ().OnBind (new Intent ())?.ToString () ?? "null"}");
+
+class SaleNotificationFactory : AbsNotificationFactory
+{
+	public override void OnPushReceived (PushData pushData) => Console.WriteLine ("factory: OnPushReceived " + pushData.Message);
+
+	public override Notification OnGenerateNotification (PushData pushData)
+	{
+		Console.WriteLine ("factory: OnGenerateNotification " + GetContentFromHtml (pushData.Header));
+		var notification = new Notification ();
+		AddSound (notification, pushData.Sound);
+		AddLED (notification, true, pushData.Led.IntValue ());
+		AddVibration (notification, pushData.Vibration);
+		AddCancel (notification);
+		return notification;
+	}
+
+	public override void OnPushHandle (Activity activity) => Console.WriteLine ($"factory: OnPushHandle {PushData.Message}, in the app's context: {activity == Context}");
+}
 
 class PostEventCallback : Java.Lang.Object, InAppFacade.IPostEventCallback
 {

@@ -1,12 +1,17 @@
 // Runs each job of the library on input it makes, and prints what came back.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
 using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Webkit;
 using Com.Solnetra.Internal.Utils;
 using Com.Solnetra.Notification;
+using Com.Solnetra.Thirdparty.Radiusnetworks.Ibeacon;
+using Com.Solnetra.Thirdparty.Radiusnetworks.Ibeacon.Service;
+using Com.Solnetra.Thirdparty.Radiusnetworks.Ibeacon.Simulator;
 using Com.Solnetra.Inapp;
 using Droid.Telementry;
 using Fsm.Services;
@@ -76,6 +81,66 @@ Console.WriteLine ("== Lock screen");
 LockScreenService.A (context, new Java.Lang.Runnable (() => Console.WriteLine ($"runnable after A: shown {LockScreenService.A (context)}")));
 LockScreenService.B (context, new Java.Lang.Runnable (() => Console.WriteLine ($"runnable after B: shown {LockScreenService.A (context)}")));
 Console.WriteLine ($"OnBind: {new LockScreenService ().OnBind (new Intent ())?.ToString () ?? "null"}");
+
+Console.WriteLine ("== iBeacon: a consumer bound to the manager, ranging and monitoring the simulator's beacons");
+const string U = "2f234454-cf6d-4a0f-adf2-f4911ba9ffa6", V = "e2c56db5-dffb-48d2-b060-d0f5a71096e0";
+var simulator = new Simulator ();
+simulator.Current = new List<IBeacon> { new IBeacon (U, 1, 1), new IBeacon (U, 1, 2), new IBeacon (U, 1, 3), new IBeacon (V, 2, 1) };
+var manager = IBeaconManager.GetInstanceForApplication (context);
+var listener = new BeaconListener ();
+IBeaconManager.BeaconSimulator = simulator;
+IBeaconManager.SetDebug (true);
+Console.WriteLine ($"scanner available: {manager.CheckAvailability ()}, debug: {IBeaconManager.Debug}");
+manager.SetForegroundScanPeriod (100);
+manager.SetForegroundBetweenScanPeriod (0);
+manager.SetRangeNotifier (listener);
+manager.SetMonitorNotifier (listener);
+var uRegion = new Region ("u-major-1", U, new Java.Lang.Integer (1), null);
+var vRegion = new Region ("v", V, null, null);
+manager.StartRangingBeaconsInRegion (uRegion);
+manager.StartMonitoringBeaconsInRegion (vRegion);
+Console.WriteLine ($"ranged regions: {manager.RangedRegions.Count}, monitored regions: {manager.MonitoredRegions.Count}");
+manager.Bind (listener);
+Console.WriteLine ($"bound: {manager.IsBound (listener)}");
+Thread.Sleep (250);
+Console.WriteLine ("the V beacon leaves");
+simulator.Current = simulator.Current.Take (3).ToList ();
+Thread.Sleep (250);
+manager.UnBind (listener);
+Console.WriteLine ($"bound after UnBind: {manager.IsBound (listener)}; background mode taken: {manager.SetBackgroundMode (listener, true)}");
+manager.StopRangingBeaconsInRegion (uRegion);
+manager.StopMonitoringBeaconsInRegion (vRegion);
+
+Console.WriteLine ("== iBeacon: the ranging state");
+var state = new RangeState (new Callback ());
+state.AddIBeacon (simulator.Current [0]);
+state.AddIBeacon (simulator.Current [0]);
+state.AddIBeacon (simulator.Current [1]);
+Console.WriteLine ($"tracked this cycle: {state.FinalizeIBeacons ().Count}, next cycle: {state.FinalizeIBeacons ().Count}, callback kept: {state.Callback != null}");
+var ranged = new RangedIBeacon (simulator.Current [0]);
+ranged.AddMeasurement (new Java.Lang.Integer (-60));
+ranged.AddMeasurement (new Java.Lang.Integer (-70));
+ranged.CommitMeasurements ();
+Console.WriteLine ($"samples -60 and -70 commit RSSI {ranged.Rssi}; tracked {ranged.Tracked}; default sample expiration {RangedIBeacon.DefaultSampleExpirationMilliseconds} ms");
+RangedIBeacon.SetSampleExpirationMilliseconds (1);
+Thread.Sleep (20);
+Console.WriteLine ($"with every sample expired, no measurements available: {ranged.NoMeasurementsAvailable ()}");
+RangedIBeacon.SetSampleExpirationMilliseconds (RangedIBeacon.DefaultSampleExpirationMilliseconds);
+
+class Simulator : Java.Lang.Object, IBeaconSimulator
+{
+	public volatile IList<IBeacon> Current;
+	public IList<IBeacon> Beacons => Current;
+}
+
+class BeaconListener : Java.Lang.Object, IBeaconConsumer, IRangeNotifier, IMonitorNotifier
+{
+	public void OnIBeaconServiceConnect () => Console.WriteLine ("consumer: OnIBeaconServiceConnect");
+	public void DidRangeBeaconsInRegion (ICollection<IBeacon> beacons, Region region) => Console.WriteLine ($"range notifier: {beacons.Count} beacons in the region");
+	public void DidEnterRegion (Region region) => Console.WriteLine ("monitor notifier: DidEnterRegion");
+	public void DidExitRegion (Region region) => Console.WriteLine ("monitor notifier: DidExitRegion");
+	public void DidDetermineStateForRegion (int state, Region region) => Console.WriteLine ($"monitor notifier: state {(state == MonitorNotifier.Inside ? "INSIDE" : "OUTSIDE")}");
+}
 
 class SaleNotificationFactory : AbsNotificationFactory
 {

@@ -1,6 +1,5 @@
 using Android.Content;
 using Android.Gms.Analytics;
-using Droid.Telementry;
 using Fsm.Services;
 using System.Collections.Generic;
 
@@ -42,12 +41,12 @@ namespace Droid.Telementry
             TrackAppPage(pageName, dimensions);
         }
 
-        private static void SetCustomDimensions(IDictionary<TrackingDimensions, object> dimensions, HitBuilders.HitBuilder screenViewBuilder)
+        private static void SetCustomDimensions(IDictionary<TrackingDimensions, object> dimensions, HitBuilders.HitBuilder hitBuilder)
         {
             if (dimensions != null)
                 foreach (var dimension in dimensions)
                 {
-                    screenViewBuilder.SetCustomDimension((int)dimension.Key, dimension.Value?.ToString());
+                    hitBuilder.SetCustomDimension((int)dimension.Key, dimension.Value?.ToString());
                 }
         }
 
@@ -82,8 +81,7 @@ namespace Droid.Telementry
             
             SetCustomDimensions(dimensions, screenViewBuilder);
 
-            var hit = screenViewBuilder.Build();
-            gaTracker.Send(hit);
+            gaTracker.Send(screenViewBuilder.Build());
         }
 
 

@@ -55,22 +55,22 @@ namespace Com.Solnetra.Inapp
 		}
 
 		[Register("addJavascriptInterface", "(Ljava/lang/Object;Ljava/lang/String;)V", "")]
-		public static unsafe void AddJavascriptInterface(Java.Lang.Object jsObject, string v)
+		public static unsafe void AddJavascriptInterface(Java.Lang.Object jsObject, string name)
 		{
 			if (id_addJavascriptInterface == IntPtr.Zero)
 				id_addJavascriptInterface = JNIEnv.GetStaticMethodID(class_ref, "addJavascriptInterface", "(Ljava/lang/Object;Ljava/lang/String;)V");
 
-			IntPtr native_v = JNIEnv.NewString(v);
+			IntPtr native_name = JNIEnv.NewString(name);
 			try
 			{
 				JValue* args = stackalloc JValue[2];
 				args[0] = new JValue(jsObject);
-				args[1] = new JValue(native_v);
+				args[1] = new JValue(native_name);
 				JNIEnv.CallStaticVoidMethod(class_ref, id_addJavascriptInterface, args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(native_v);
+				JNIEnv.DeleteLocalRef(native_name);
 			}
 		}
 
@@ -133,43 +133,43 @@ namespace Com.Solnetra.Inapp
 		}
 
 		[Register("registerJavascriptInterface", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
-		public static unsafe void RegisterJavascriptInterface(string action, string v)
+		public static unsafe void RegisterJavascriptInterface(string className, string name)
 		{
 			if (id_registerJavascriptInterface == IntPtr.Zero)
 				id_registerJavascriptInterface = JNIEnv.GetStaticMethodID(class_ref, "registerJavascriptInterface", "(Ljava/lang/String;Ljava/lang/String;)V");
 
-			IntPtr native_action = JNIEnv.NewString(action);
-			IntPtr native_v = JNIEnv.NewString(v);
+			IntPtr native_className = JNIEnv.NewString(className);
+			IntPtr native_name = JNIEnv.NewString(name);
 			try
 			{
 				JValue* args = stackalloc JValue[2];
-				args[0] = new JValue(native_action);
-				args[1] = new JValue(native_v);
+				args[0] = new JValue(native_className);
+				args[1] = new JValue(native_name);
 				JNIEnv.CallStaticVoidMethod(class_ref, id_registerJavascriptInterface, args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(native_action);
-				JNIEnv.DeleteLocalRef(native_v);
+				JNIEnv.DeleteLocalRef(native_className);
+				JNIEnv.DeleteLocalRef(native_name);
 			}
 		}
 
 		[Register("removeJavascriptInterface", "(Ljava/lang/String;)V", "")]
-		public static unsafe void RemoveJavascriptInterface(string action)
+		public static unsafe void RemoveJavascriptInterface(string name)
 		{
 			if (id_removeJavascriptInterface == IntPtr.Zero)
 				id_removeJavascriptInterface = JNIEnv.GetStaticMethodID(class_ref, "removeJavascriptInterface", "(Ljava/lang/String;)V");
 
-			IntPtr native_action = JNIEnv.NewString(action);
+			IntPtr native_name = JNIEnv.NewString(name);
 			try
 			{
 				JValue* args = stackalloc JValue[1];
-				args[0] = new JValue(native_action);
+				args[0] = new JValue(native_name);
 				JNIEnv.CallStaticVoidMethod(class_ref, id_removeJavascriptInterface, args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(native_action);
+				JNIEnv.DeleteLocalRef(native_name);
 			}
 		}
 
